@@ -35,7 +35,11 @@ namespace WindowsApplication1
         {
             StatusStrip1 = new System.Windows.Forms.StatusStrip();
             ToolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
+            MenuStrip1 = new System.Windows.Forms.MenuStrip();
+            HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             StatusStrip1.SuspendLayout();
+            MenuStrip1.SuspendLayout();
             SuspendLayout();
             // 
             // StatusStrip1
@@ -53,16 +57,42 @@ namespace WindowsApplication1
             ToolStripStatusLabel1.Size = new System.Drawing.Size(98, 17);
             ToolStripStatusLabel1.Text = "License: Standard";
             // 
+            // MenuStrip1
+            // 
+            MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { HelpToolStripMenuItem });
+            MenuStrip1.Location = new System.Drawing.Point(0, 0);
+            MenuStrip1.Name = "MenuStrip1";
+            MenuStrip1.Size = new System.Drawing.Size(784, 24);
+            MenuStrip1.TabIndex = 1;
+            MenuStrip1.Text = "MenuStrip1";
+            // 
+            // HelpToolStripMenuItem
+            // 
+            HelpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { AboutToolStripMenuItem });
+            HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
+            HelpToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
+            HelpToolStripMenuItem.Text = "Help";
+            // 
+            // AboutToolStripMenuItem
+            // 
+            AboutToolStripMenuItem.Name = "AboutToolStripMenuItem";
+            AboutToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            AboutToolStripMenuItem.Text = "About...";
+            // 
             // Form1
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6.0f, 13.0f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(784, 562);
             Controls.Add(StatusStrip1);
+            Controls.Add(MenuStrip1);
+            MainMenuStrip = MenuStrip1;
             Name = "Form1";
             Text = "Weldador BackTester EOD";
             StatusStrip1.ResumeLayout(false);
             StatusStrip1.PerformLayout();
+            MenuStrip1.ResumeLayout(false);
+            MenuStrip1.PerformLayout();
             ResumeLayout(false);
             PerformLayout();
         }

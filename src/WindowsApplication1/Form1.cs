@@ -1,4 +1,5 @@
 using Microsoft.VisualBasic.CompilerServices;
+using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -46,5 +47,67 @@ namespace WindowsApplication1
         }
 
         private ToolStripStatusLabel _ToolStripStatusLabel1;
+        internal virtual MenuStrip MenuStrip1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return _MenuStrip1;
+            }
+            [DebuggerNonUserCode()]
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _MenuStrip1 = value;
+            }
+        }
+
+        private MenuStrip _MenuStrip1;
+        internal virtual ToolStripMenuItem HelpToolStripMenuItem
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return _HelpToolStripMenuItem;
+            }
+            [DebuggerNonUserCode()]
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _HelpToolStripMenuItem = value;
+            }
+        }
+
+        private ToolStripMenuItem _HelpToolStripMenuItem;
+        internal virtual ToolStripMenuItem AboutToolStripMenuItem
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return _AboutToolStripMenuItem;
+            }
+            [DebuggerNonUserCode()]
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = AboutToolStripMenuItem_Click;
+                if (_AboutToolStripMenuItem != null)
+                {
+                    _AboutToolStripMenuItem.Click -= handler;
+                }
+
+                _AboutToolStripMenuItem = value;
+                if (_AboutToolStripMenuItem != null)
+                {
+                    _AboutToolStripMenuItem.Click += handler;
+                }
+            }
+        }
+
+        private ToolStripMenuItem _AboutToolStripMenuItem;
+        private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.Form2.ShowDialog();
+        }
     }
 }

@@ -163,7 +163,7 @@ namespace WindowsApplication1
 
         private void Form2_Load(object sender, EventArgs e)
         {
-            Label4.Text = "Build: " + Application.ProductVersion.ToString();
+            Label4.Text = "Build: " + Application.ProductVersion;
             Label2.Text = My.MyProject.Forms.Form1.ToolStripStatusLabel1.Text;
         }
     }

@@ -98,7 +98,7 @@ namespace WindowsApplication1
         private PictureBox _PictureBox2;
         private void Form3_Load(object sender, EventArgs e)
         {
-            Label3.Text = Label3.Text + " " + Application.ProductVersion.ToString();
+            Label3.Text = Label3.Text + " " + Application.ProductVersion;
         }
     }
 }
